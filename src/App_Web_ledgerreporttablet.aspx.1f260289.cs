@@ -137,13 +137,12 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlMeta @__BuildControl__control3() {
             System.IServiceProvider activationServices;
-            // Each control builder first asks the runtime's WebObjectActivator for an instance, so
-            // an application-level service provider can supply or wrap controls. Without one, the
-            // builder falls back to new.
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            // Mono's System.Web has no HttpRuntime.WebObjectActivator (.NET 4.7.2), so no control
+            // builder has a service provider to ask, and each falls back to new.
+            activationServices = null;
             global::System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlMeta)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlMeta))));
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlMeta)(activationServices.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlMeta))));
             }
             else {
                 @__ctrl = new global::System.Web.UI.HtmlControls.HtmlMeta();
@@ -322,10 +321,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhdDateTime() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(activationServices.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
             }
             else {
                 @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
@@ -364,10 +363,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlInputHidden @__BuildControlhidErrMsgTitle() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             global::System.Web.UI.HtmlControls.HtmlInputHidden @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlInputHidden)(activationServices.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlInputHidden))));
             }
             else {
                 @__ctrl = new global::System.Web.UI.HtmlControls.HtmlInputHidden();
@@ -426,10 +425,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private usercontrols_popupheader_ascx @__BuildControlPopupHeader1() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             usercontrols_popupheader_ascx @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((usercontrols_popupheader_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(usercontrols_popupheader_ascx))));
+                @__ctrl = ((usercontrols_popupheader_ascx)(activationServices.GetService(typeof(usercontrols_popupheader_ascx))));
             }
             else {
                 @__ctrl = new usercontrols_popupheader_ascx();
@@ -601,10 +600,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList @__BuildControlddlTransaction() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.DropDownList @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
+                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -730,10 +729,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList @__BuildControlddlAmount() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.DropDownList @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
+                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -775,10 +774,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.TextBox @__BuildControltxtAmount() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.TextBox @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.TextBox)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.TextBox))));
+                @__ctrl = ((global::System.Web.UI.WebControls.TextBox)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.TextBox))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.TextBox();
@@ -914,10 +913,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.DropDownList @__BuildControlddlProduct() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.DropDownList @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
+                @__ctrl = ((global::System.Web.UI.WebControls.DropDownList)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.DropDownList))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.DropDownList();
@@ -1014,10 +1013,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private usercontrols_datetimepickeruc_ascx @__BuildControldtFromDate() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((usercontrols_datetimepickeruc_ascx)(activationServices.GetService(typeof(usercontrols_datetimepickeruc_ascx))));
             }
             else {
                 @__ctrl = new usercontrols_datetimepickeruc_ascx();
@@ -1120,10 +1119,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private usercontrols_datetimepickeruc_ascx @__BuildControldtToDate() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             usercontrols_datetimepickeruc_ascx @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((usercontrols_datetimepickeruc_ascx)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(usercontrols_datetimepickeruc_ascx))));
+                @__ctrl = ((usercontrols_datetimepickeruc_ascx)(activationServices.GetService(typeof(usercontrols_datetimepickeruc_ascx))));
             }
             else {
                 @__ctrl = new usercontrols_datetimepickeruc_ascx();
@@ -1173,10 +1172,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Button @__BuildControlbtnSubmit() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.Button @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.Button)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Button))));
+                @__ctrl = ((global::System.Web.UI.WebControls.Button)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.Button))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.Button();
@@ -1241,10 +1240,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Label @__BuildControllblMessage() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.Label @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.Label)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Label))));
+                @__ctrl = ((global::System.Web.UI.WebControls.Label)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.Label))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.Label();
@@ -1451,10 +1450,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.GridView @__BuildControlgrdLedgerReport() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.GridView @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.GridView)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.GridView))));
+                @__ctrl = ((global::System.Web.UI.WebControls.GridView)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.GridView))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.GridView();
@@ -1513,10 +1512,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlForm @__BuildControlLedgerReport() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlForm)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlForm))));
+                @__ctrl = ((global::System.Web.UI.HtmlControls.HtmlForm)(activationServices.GetService(typeof(global::System.Web.UI.HtmlControls.HtmlForm))));
             }
             else {
                 @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
@@ -1626,10 +1625,10 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.WebControls.Literal @__BuildControllblHidePopUpHdr() {
             System.IServiceProvider activationServices;
-            activationServices = System.Web.HttpRuntime.WebObjectActivator;
+            activationServices = null;
             System.Web.UI.WebControls.Literal @__ctrl;
             if ((activationServices != null)) {
-                @__ctrl = ((global::System.Web.UI.WebControls.Literal)(System.Web.HttpRuntime.WebObjectActivator.GetService(typeof(global::System.Web.UI.WebControls.Literal))));
+                @__ctrl = ((global::System.Web.UI.WebControls.Literal)(activationServices.GetService(typeof(global::System.Web.UI.WebControls.Literal))));
             }
             else {
                 @__ctrl = new System.Web.UI.WebControls.Literal();
