@@ -1,7 +1,13 @@
 using System;
+using System.Configuration;
+using System.Data;
+using System.Globalization;
+using System.Text;
+using System.Text.RegularExpressions;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
+using Npgsql;
 
 namespace FT.PaymentGateway
 {
@@ -54,14 +60,89 @@ namespace FT.PaymentGateway
 
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
+            grdLedgerReport.PageIndex = 0;
+            BindLedger();
         }
 
         protected void grdLedgerReport_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
+            grdLedgerReport.PageIndex = e.NewPageIndex;
+            BindLedger();
         }
 
         protected void grdLedgerReport_RowDataBound(object sender, GridViewRowEventArgs e)
         {
+            if (e.Row.RowType != DataControlRowType.DataRow)
+                return;
+            DataRowView entry = (DataRowView)e.Row.DataItem;
+            e.Row.Cells[3].Text = Convert.ToDecimal(entry["nDebitAmount"]).ToString("0.00");
+            e.Row.Cells[4].Text = Convert.ToDecimal(entry["nCreditAmount"]).ToString("0.00");
+            e.Row.Cells[5].Text = Convert.ToDecimal(entry["nBalanceAmount"]).ToString("0.00");
+        }
+
+        /// <summary>
+        /// Checks the filters as ValidateData() does in the browser, which is skipped when script
+        /// is off, and shows what is wrong in lblMessage; else binds the ledger entries that match
+        /// every filter, in date order, to the grid.
+        /// </summary>
+        private void BindLedger()
+        {
+            string amount = txtAmount.Text.Trim();
+            DateTime fromDate, toDate;
+            bool validFrom = dtFromDate.TryGetDate(out fromDate), validTo = dtToDate.TryGetDate(out toDate);
+            if (amount != "" && !Regex.IsMatch(amount, @"^\d+(\.\d+)?$"))
+                lblMessage.Text = "Please enter a valid amount.";
+            else if (!validFrom)
+                lblMessage.Text = "Please enter a valid From Date.";
+            else if (!validTo)
+                lblMessage.Text = "Please enter a valid To Date.";
+            else if (fromDate > toDate)
+                lblMessage.Text = "From Date cannot be later than To Date.";
+            else
+            {
+                lblMessage.Text = "";
+                grdLedgerReport.DataSource = ReadLedger(ddlTransaction.SelectedValue, ddlAmount.SelectedValue, amount, ddlProduct.SelectedValue, fromDate, toDate);
+                grdLedgerReport.DataBind();
+            }
+        }
+
+        /// <summary>
+        /// Reads the entries from the start of fromDate to the end of toDate; transaction "C" keeps
+        /// credits, "D" debits; amountOperator "0" keeps amounts below amount, "1" above; product
+        /// "0" is every product. The columns come back under the grid's names.
+        /// </summary>
+        private static DataTable ReadLedger(string transaction, string amountOperator, string amount, string product, DateTime fromDate, DateTime toDate)
+        {
+            StringBuilder sql = new StringBuilder(
+                "SELECT sClientId AS \"sClientId\", sTxnRefNo AS \"sTxnRefNo\", sTransactionDesc AS \"sTransactionDesc\", " +
+                "nDebitAmount AS \"nDebitAmount\", nCreditAmount AS \"nCreditAmount\", nBalanceAmount AS \"nBalanceAmount\", " +
+                "dtTransactionDate AS \"dtTransactionDate\" FROM tblLedger " +
+                "WHERE dtTransactionDate >= @FromDate AND dtTransactionDate < @ToDate");
+            using (NpgsqlConnection connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["LedgerDB"].ConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand { Connection = connection })
+            {
+                command.Parameters.AddWithValue("FromDate", fromDate.Date);
+                command.Parameters.AddWithValue("ToDate", toDate.Date.AddDays(1));
+                if (transaction == "C")
+                    sql.Append(" AND nCreditAmount > 0");
+                else if (transaction == "D")
+                    sql.Append(" AND nDebitAmount > 0");
+                if (amount != "")
+                {
+                    // An entry's amount is its debit or its credit; the other one is zero.
+                    sql.Append(amountOperator == "0" ? " AND nDebitAmount + nCreditAmount < @Amount" : " AND nDebitAmount + nCreditAmount > @Amount");
+                    command.Parameters.AddWithValue("Amount", decimal.Parse(amount, CultureInfo.InvariantCulture));
+                }
+                if (product != "0")
+                {
+                    sql.Append(" AND nProductId = @ProductId");
+                    command.Parameters.AddWithValue("ProductId", int.Parse(product));
+                }
+                command.CommandText = sql.Append(" ORDER BY dtTransactionDate").ToString();
+                DataTable entries = new DataTable();
+                new NpgsqlDataAdapter(command).Fill(entries);
+                return entries;
+            }
         }
     }
 }
