@@ -33,16 +33,10 @@ public class DateTimePickerUC : UserControl
     /// <summary>The box's tab order.</summary>
     public string tabindex { get; set; }
 
-    /// <summary>The date in the box, as typed or picked.</summary>
-    public string SelectedDate
-    {
-        get { return txtDate.Text.Trim(); }
-    }
-
-    /// <summary>Reads SelectedDate in DateFormat; false when it is not a valid date.</summary>
+    /// <summary>Reads the date in the box, typed or picked, in DateFormat; false when it is not a valid date.</summary>
     public bool TryGetDate(out DateTime date)
     {
-        return DateTime.TryParseExact(SelectedDate, DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+        return DateTime.TryParseExact(txtDate.Text.Trim(), DateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
     }
 
     protected void Page_Load(object sender, EventArgs e)
