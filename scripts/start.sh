@@ -30,7 +30,7 @@ fastcgi-mono-server4 /applications=/:"$root" /socket=tcp:127.0.0.1:9000 >"$run/f
 echo $! >"$run/fastcgi.pid"
 nginx -p "$run" -c "$root/conf/nginx.conf"
 
-# The first request compiles and loads the site; wait for the page.
+# Mono starts the application on the first request; wait until the page answers.
 for _ in $(seq 120); do
     curl -sf -o /dev/null http://127.0.0.1:8080/Tablet/LedgerReportTablet.aspx && { echo "serving http://127.0.0.1:8080/Tablet/LedgerReportTablet.aspx"; exit 0; }
     sleep 1
