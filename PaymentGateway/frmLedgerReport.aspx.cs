@@ -60,14 +60,12 @@ namespace FT.PaymentGateway
 
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
-            grdLedgerReport.PageIndex = 0;
-            BindLedger();
+            BindLedger(0);
         }
 
         protected void grdLedgerReport_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
-            grdLedgerReport.PageIndex = e.NewPageIndex;
-            BindLedger();
+            BindLedger(e.NewPageIndex);
         }
 
         protected void grdLedgerReport_RowDataBound(object sender, GridViewRowEventArgs e)
@@ -83,9 +81,9 @@ namespace FT.PaymentGateway
         /// <summary>
         /// Checks the filters as ValidateData() does in the browser, which is skipped when script
         /// is off, and shows what is wrong in lblMessage; else binds the ledger entries that match
-        /// every filter, in date order, to the grid.
+        /// every filter, in date order, to the grid at pageIndex.
         /// </summary>
-        private void BindLedger()
+        private void BindLedger(int pageIndex)
         {
             string amount = txtAmount.Text.Trim();
             DateTime fromDate, toDate;
@@ -101,6 +99,7 @@ namespace FT.PaymentGateway
             else
             {
                 lblMessage.Text = "";
+                grdLedgerReport.PageIndex = pageIndex;
                 grdLedgerReport.DataSource = ReadLedger(ddlTransaction.SelectedValue, ddlAmount.SelectedValue, amount, ddlProduct.SelectedValue, fromDate, toDate);
                 grdLedgerReport.DataBind();
             }

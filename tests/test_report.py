@@ -66,6 +66,11 @@ def test_pager_shows_that_page_of_the_same_entries():
     assert references(first) == ["P%02d" % i for i in range(1, 11)]
     second = post(first, __EVENTTARGET="grdLedgerReport", __EVENTARGUMENT="Page$2")
     assert references(second) == ["P11", "P12"]
+    # Bad input leaves the grid at the page it shows, however often it is posted.
+    bad = submit(submit(second, txtAmount="12a"), txtAmount="12a")
+    assert message(bad) == "Please enter a valid amount." and references(bad) == ["P11", "P12"]
+    bad = post(first, __EVENTTARGET="grdLedgerReport", __EVENTARGUMENT="Page$2", txtAmount="12a")
+    assert references(post(bad, __EVENTTARGET="grdLedgerReport", __EVENTARGUMENT="Page$2")) == references(first)
 
 
 def test_rows_show_amounts_with_two_decimals_and_leave_header_and_pager_alone():
