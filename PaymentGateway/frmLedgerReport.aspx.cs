@@ -88,7 +88,7 @@ namespace FT.PaymentGateway
             string amount = txtAmount.Text.Trim();
             DateTime fromDate, toDate;
             bool validFrom = dtFromDate.TryGetDate(out fromDate), validTo = dtToDate.TryGetDate(out toDate);
-            if (amount != "" && !Regex.IsMatch(amount, @"^\d+(\.\d+)?$"))
+            if (amount != "" && !Regex.IsMatch(amount, @"^\d+(\.\d+)?$", RegexOptions.ECMAScript))
                 lblMessage.Text = "Please enter a valid amount.";
             else if (!validFrom)
                 lblMessage.Text = "Please enter a valid From Date.";

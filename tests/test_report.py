@@ -105,6 +105,7 @@ def test_server_refuses_bad_input_with_a_message():
     add(("E1", 1, 0, 2, "2001-03-02 10:00:00"))
     cases = [
         ({"txtAmount": "12a"}, "Please enter a valid amount."),
+        ({"txtAmount": "\uff11\uff12"}, "Please enter a valid amount."),
         ({"fromDate": "31-02-2001"}, "Please enter a valid From Date."),
         ({"toDate": "2001-03-31"}, "Please enter a valid To Date."),
         ({"fromDate": "01-04-2001"}, "From Date cannot be later than To Date."),
