@@ -48,7 +48,7 @@ namespace FT.PaymentGateway
             PageHeaderTitle = "Ledger Report";
             // ValidateData() in the head reads both: the server's date bounds To Date, and the
             // title heads every message it shows.
-            hdDateTime.Value = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
+            hdDateTime.Value = DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss", CultureInfo.InvariantCulture);
             hidErrMsgTitle.Value = PageHeaderTitle;
             if (!IsPostBack && Request.QueryString["Popup"] == "Y")
             {
