@@ -1,5 +1,5 @@
-"""The page opens (job 1), checks its input before posting (job 5), its date pickers (job 6) and
-its popup header (job 7), through the running site."""
+"""The page opens, checks its input before posting, its date pickers and its popup header, through
+the running site."""
 import re
 import urllib.request
 from datetime import date, datetime, timedelta

@@ -1,5 +1,5 @@
-"""Running the report (job 2), paging (job 3) and the rows' amounts (job 4), with entries the tests
-put into the ledger, through the running page; then the filters, date bounds and errors."""
+"""Running the report, paging and the rows' amounts, with entries the tests put into the ledger,
+through the running page; then the filters, date bounds and errors."""
 import os
 import re
 import subprocess
